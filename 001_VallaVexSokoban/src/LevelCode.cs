@@ -2040,13 +2040,13 @@ namespace VallaVex.Sokoban
 			{");
 			for (int levelNumber = 0; levelNumber < 500; levelNumber++)
 			{
-				StringBuilder codeBuilder = new StringBuilder();
 				string code;
 				do
 				{
+					StringBuilder codeBuilder = new StringBuilder();
 					for (int characterIndex = 0; characterIndex < 5; characterIndex++)
 					{
-						int randomCharacterIndex = random.Next(0, codeCharacters.Length - 1);
+						int randomCharacterIndex = random.Next(0, codeCharacters.Length);
 						codeBuilder.Append(codeCharacters[randomCharacterIndex]);
 					}
 					code = codeBuilder.ToString();
